@@ -4,6 +4,7 @@
 using System;
 using System.IO;
 using AngleSharp.Xml;
+using AngleSharp.Xml.Dom;
 using AngleSharp.Xml.Parser;
 
 namespace EfTidyNet
@@ -36,17 +37,18 @@ namespace EfTidyNet
             if (!Option.IsInputXml) throw new NotSupportedException("This stand-in tidies XML input only.");
 
             string source = File.ReadAllText(fileName);
+            IXmlDocument document;
             try
             {
-                new XmlParser().ParseDocument(source);
+                document = new XmlParser().ParseDocument(source);
             }
             catch (XmlParseException ex)
             {
                 warnings++;
                 messages += ex.Message + Environment.NewLine;
+                document = new XmlParser(new XmlParserOptions { IsSuppressingErrors = true }).ParseDocument(source);
             }
 
-            var document = new XmlParser(new XmlParserOptions { IsSuppressingErrors = true }).ParseDocument(source);
             if (document.DocumentElement == null)
             {
                 errors++;
