@@ -37,9 +37,7 @@ namespace ImdbRipperBrowser
         /// </summary>
         public static void DisableSounds()
         {
-            int featureEntry = FEATURE_DISABLE_NAVIGATION_SOUNDS;
-
-            CoInternetSetFeatureEnabled(featureEntry,
+            CoInternetSetFeatureEnabled(FEATURE_DISABLE_NAVIGATION_SOUNDS,
                                         SET_FEATURE_ON_PROCESS,
                                         true);          
         }
