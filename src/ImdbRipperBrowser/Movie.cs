@@ -11,7 +11,7 @@ namespace ImdbRipperBrowser
         /// <summary>
         /// The size of the lists of genres, directors, writers, and cast members.
         /// </summary>
-        private const int LISTS_CAPACITY = 10;
+        internal const int LISTS_CAPACITY = 10;
 
         /// <summary>
         /// Gets the id of the movie.

@@ -176,7 +176,7 @@ namespace ImdbRipperBrowser
         /// <param name="valueToAdd">The value to add.</param>
         private void addValue(IList<string> currentValues, string valueToAdd)
         {
-            if (currentValues.Count >= 10) return;
+            if (currentValues.Count >= Movie.LISTS_CAPACITY) return;
             
             currentValues.Add(valueToAdd);
         }
